@@ -1,0 +1,68 @@
+using UnityEngine;
+
+[System.Serializable]
+public class titlee : MonoBehaviour
+{
+    /// <summary>
+    /// Layout is authored for an 800x1280 screen; OnGUI scales everything from these sizes.
+    /// </summary>
+    float native_width = 800;
+
+    private float native_height = 1280;
+    public GUIStyle title;
+    private bool xxx;
+    // Use this for initialization
+    void Start()
+    {
+
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        // Alpha ramps one unit per second each way, so a full fade in or out takes about one
+        // second.
+        if (xxx)
+        {
+
+            float textAlpha = title.normal.textColor.a + Time.deltaTime;
+
+            Color color = title.normal.textColor;
+            color.a = textAlpha;
+            title.normal.textColor = color;
+
+            // Alpha can overshoot past 1 or below 0 by one frame's delta before the direction
+            // flips.
+            if (title.normal.textColor.a >= 1) xxx = false;
+
+
+        }
+        else
+        {
+
+            float textAlpha = title.normal.textColor.a - Time.deltaTime;
+
+            Color color = title.normal.textColor;
+            color.a = textAlpha;
+            title.normal.textColor = color;
+
+            if (title.normal.textColor.a <= 0) xxx = true;
+
+
+        }
+
+
+    }
+
+
+    void OnGUI()
+    {
+        // On a 1080x1920 screen, rx = 1.35 and ry = 1.5, so the text stretches unevenly.
+        float rx = Screen.width / native_width;
+        float ry = Screen.height / native_height;
+        GUI.matrix = Matrix4x4.TRS(new Vector3(0, 0, 0), Quaternion.identity, new Vector3(rx, ry, 1.0f));
+
+        GUI.Label(new Rect(0, 150, 800, 100), "SPACE SHOOT SHOOTING", title);
+    }
+
+}
