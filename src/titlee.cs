@@ -10,7 +10,7 @@ public class titlee : MonoBehaviour
 
     private float native_height = 1280;
     public GUIStyle title;
-    private bool xxx;
+    private bool fadingIn;
     // Use this for initialization
     void Start()
     {
@@ -22,7 +22,7 @@ public class titlee : MonoBehaviour
     {
         // Alpha ramps one unit per second each way, so a full fade in or out takes about one
         // second.
-        if (xxx)
+        if (fadingIn)
         {
 
             float textAlpha = title.normal.textColor.a + Time.deltaTime;
@@ -33,7 +33,7 @@ public class titlee : MonoBehaviour
 
             // Alpha can overshoot past 1 or below 0 by one frame's delta before the direction
             // flips.
-            if (title.normal.textColor.a >= 1) xxx = false;
+            if (title.normal.textColor.a >= 1) fadingIn = false;
 
 
         }
@@ -46,7 +46,7 @@ public class titlee : MonoBehaviour
             color.a = textAlpha;
             title.normal.textColor = color;
 
-            if (title.normal.textColor.a <= 0) xxx = true;
+            if (title.normal.textColor.a <= 0) fadingIn = true;
 
 
         }
