@@ -25,10 +25,8 @@ public class titlee : MonoBehaviour
         if (fadingIn)
         {
 
-            float textAlpha = title.normal.textColor.a + Time.deltaTime;
-
             Color color = title.normal.textColor;
-            color.a = textAlpha;
+            color.a += Time.deltaTime;
             title.normal.textColor = color;
 
             // Alpha can overshoot past 1 or below 0 by one frame's delta before the direction
@@ -40,10 +38,8 @@ public class titlee : MonoBehaviour
         else
         {
 
-            float textAlpha = title.normal.textColor.a - Time.deltaTime;
-
             Color color = title.normal.textColor;
-            color.a = textAlpha;
+            color.a -= Time.deltaTime;
             title.normal.textColor = color;
 
             if (title.normal.textColor.a <= 0) fadingIn = true;
