@@ -56,9 +56,9 @@ public class titlee : MonoBehaviour
         // On a 1080x1920 screen, rx = 1.35 and ry = 1.5, so the text stretches unevenly.
         float rx = Screen.width / native_width;
         float ry = Screen.height / native_height;
-        GUI.matrix = Matrix4x4.TRS(new Vector3(0, 0, 0), Quaternion.identity, new Vector3(rx, ry, 1.0f));
+        GUI.matrix = Matrix4x4.TRS(Vector3.zero, Quaternion.identity, new Vector3(rx, ry, 1.0f));
 
-        GUI.Label(new Rect(0, 150, 800, 100), "SPACE SHOOT SHOOTING", title);
+        GUI.Label(new Rect(0, 150, native_width, 100), "SPACE SHOOT SHOOTING", title);
     }
 
 }

@@ -24,6 +24,7 @@ namespace UnityEngine {
 	public class GUIStyleState { public Color textColor; }
 	public class GUIStyle { public GUIStyleState normal = new GUIStyleState(); }
 	public struct Vector3 {
+		public static Vector3 zero;
 		public float x, y;
 		public Vector3(float x, float y, float z) { this.x = x; this.y = y; }
 	}
